@@ -3,11 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Configuration;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors;
-using DevExpress.Utils;
 using System.Linq;
 namespace Scheduler
 {
@@ -71,6 +66,9 @@ namespace Scheduler
                              " , ISNULL(SEND_AUTO_RELEASE_NOTIFICATIONS,0) SEND_AUTO_RELEASE_NOTIFICATIONS\r\n" +
                              " , ISNULL(QUANTITY_SUBMISSION_DATE_REMINDER,0) QUANTITY_SUBMISSION_DATE_REMINDER\r\n" +
                              " , ISNULL(LICENSE_EXPIRY_REMINDER,0) LICENSE_EXPIRY_REMINDER\r\n" +
+                             " , ISNULL(TRANSMIITAL_AGEING_DAYS_ALERT_AUTO,0) TRANSMIITAL_AGEING_DAYS_ALERT_AUTO\r\n" +
+                             " , ISNULL(TRANSMIITAL_AGEING_DAYS_ALERT_EXT_AUTO,0) TRANSMIITAL_AGEING_DAYS_ALERT_EXT_AUTO\r\n" +
+                             " , ISNULL(SEND_AUTO_DELIGATION_COMPLETION_NOTIFICATION,0) SEND_AUTO_DELIGATION_COMPLETION_NOTIFICATION\r\n" +
 
                             "FROM SCHEDULER_CONFIG";
 
@@ -154,6 +152,9 @@ namespace Scheduler
                         chkReleaseNotifications_Auto.Checked = (Convert.ToInt32(oDsCS.Tables[0].Rows[0]["SEND_AUTO_RELEASE_NOTIFICATIONS"]) == 1) ? true : false;
                         chkQuantitySubmissionDate_Auto.Checked = (Convert.ToInt32(oDsCS.Tables[0].Rows[0]["QUANTITY_SUBMISSION_DATE_REMINDER"]) == 1) ? true : false;
                         chk_Send_License_Expiry_Reminder_Auto.Checked = (Convert.ToInt32(oDsCS.Tables[0].Rows[0]["LICENSE_EXPIRY_REMINDER"]) == 1) ? true : false;
+                        chkTransmiitalAlertAuto.Checked = (Convert.ToInt32(oDsCS.Tables[0].Rows[0]["TRANSMIITAL_AGEING_DAYS_ALERT_AUTO"]) == 1) ? true : false;
+                        chkTransmiitalAlertExternal_Auto.Checked = (Convert.ToInt32(oDsCS.Tables[0].Rows[0]["TRANSMIITAL_AGEING_DAYS_ALERT_EXT_AUTO"]) == 1) ? true : false;
+                        Chk_Deligation_Completion_Notification_Auto.Checked = (Convert.ToInt32(oDsCS.Tables[0].Rows[0]["SEND_AUTO_DELIGATION_COMPLETION_NOTIFICATION"]) == 1) ? true : false;
                     }
                     else
                     {
@@ -217,6 +218,9 @@ namespace Scheduler
                         chkReleaseNotifications_Auto.Checked = false;
                         chkQuantitySubmissionDate_Auto.Checked = false;
                         chk_Send_License_Expiry_Reminder_Auto.Checked = false;
+                        chkTransmiitalAlertAuto.Checked = false;
+                        chkTransmiitalAlertExternal_Auto.Checked = false;
+                        Chk_Deligation_Completion_Notification_Auto.Checked = false;
                     }
 
                     // This is reached for both the populated and the empty branch. A return of 1

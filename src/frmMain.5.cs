@@ -5,12 +5,10 @@ using System.Windows.Forms;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Columns;
 
 using System.Net.Mail;
 
 using WEntSchedulerBL;
-using Shared;
 
 namespace Scheduler
 {

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Data;
 using System.Linq;
-using DevExpress.XtraGrid.Columns;
 using WEntSchedulerBL;
-using Shared;
 #endregion
 
 namespace Scheduler
