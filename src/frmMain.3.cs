@@ -168,6 +168,7 @@ namespace Scheduler
 							// The filtered copy is passed by ref, so CTools may replace or change
 							// it. Its return code overwrites tmpReturnCode.
 							tmpReturnCode = objWEntSchedulerTools.CallProcessFunctions(ref dsSchColumnTrue, ref strErrorMessage);
+							strLog = strLog + objWEntSchedulerTools.Message;
 							#endregion
 						}
 						else

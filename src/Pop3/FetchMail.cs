@@ -161,7 +161,7 @@ namespace Pop3
                             oPriviousMessageInfo = null;
                         }
 
-                        if (iIndex > messageInfo.SequenceNumber)
+                        if (iIndex >= messageInfo.SequenceNumber)
                             continue;
                         sLog += " Starting fetchmail , Sequence number :" + messageInfo.SequenceNumber.ToString();
                         try
@@ -201,6 +201,8 @@ namespace Pop3
                                         if (sSubject.Length > 100) sSubject = sSubject.Substring(0, 100);
                                     }
 
+                                    sAttachments = string.Empty;
+                                    foreach (Attachment oMailAttachment in mail.Attachments) sAttachments += (sAttachments.Length > 0 ? ", " : "") + oMailAttachment.DisplayName;
                                     string sBodyText1 = "<P><TABLE cellSpacing=0 cellPadding=4 width='50%' border='0'><TBODY><TR><TD>&nbsp;From:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.From?.ToString()) + "</TD></TR>" +
                                         "<TR><TD>&nbsp;To:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.To?.ToString()) + "</TD></TR>" +
                                         "<TR><TD>&nbsp;Cc:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.CC?.ToString()) + "</TD></TR>" +
@@ -403,10 +405,11 @@ namespace Pop3
                                     {
                                         sLog += " Failed  : Mail Subject : " + mail.Subject;
                                     }
+                                    foreach (string sTable in new string[] { "MAILDETAILS", "RECIPIENT", "ATTACHMENTS" }) oDsPop3Mails.Tables.Remove(sTable);
 
                                     if (sUniqueMailID.Length > 0)
                                     {
-                                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + o1.CompileSQL(sUniqueMailID) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
+                                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + o1.CompileSQL(messageInfo.UniqueId) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
                                         if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                                         {
                                             throw new System.Exception(sErr);
@@ -420,7 +423,7 @@ namespace Pop3
                                         {
                                             throw new System.Exception(sErr);
                                         }
-                                        strSQL[0] = "INSERT INTO  FETCH_MAIL_DETAILS (OBJECT_TYPE, OBJECT_ID, UNIQUE_MAIL_ID, ID) VALUES(" + iObjectType.ToString() + "," + iID.ToString() + ",'" + o1.CompileSQL(sUniqueMailID) + "'," + iPkID.ToString() + ")";
+                                        strSQL[0] = "INSERT INTO  FETCH_MAIL_DETAILS (OBJECT_TYPE, OBJECT_ID, UNIQUE_MAIL_ID, ID) VALUES(" + iObjectType.ToString() + "," + iID.ToString() + ",'" + o1.CompileSQL(messageInfo.UniqueId) + "'," + iPkID.ToString() + ")";
                                         if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                                         {
                                             throw new System.Exception(sErr);
@@ -568,7 +571,10 @@ namespace Pop3
                     if (oDSOut != null & oDSOut.Tables.Count > 0 && oDSOut.Tables[0].Rows.Count > 0)
                         sLog += ". Fetched Mail, UID : " + oDSOut.Tables["MAIL_DETAILS"].Rows[0]["MAIL_SERVER_UID"].ToString() + " Subject : " + oDSOut.Tables["MAIL_DETAILS"].Rows[0]["SUBJECT"].ToString();
                     else
+                    {
                         sLog += ". Mail Fetched successfully, No new Mail Fetched.";
+                        break;
+                    }
                     #endregion
 
 

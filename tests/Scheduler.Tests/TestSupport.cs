@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -18,7 +19,19 @@ namespace Scheduler.Tests
 		/// <summary>Deletes the database file; the SQL Server stand-in makes a fresh one from the schema script.</summary>
 		public static void ResetDatabase()
 		{
+			KeepClientConfiguration();
 			File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Scheduler.db"));
+		}
+
+		// Under mono the first SOAP proxy built outside the default AppDomain (as in the xunit runner) swaps the
+		// process's configuration for System.Web's, losing the test config and its connection string: build one
+		// first and put the client configuration back.
+		private static void KeepClientConfiguration()
+		{
+			new Scheduler.Nucleus_Document.Document();
+			FieldInfo fiConfig = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+			if (fiConfig != null && fiConfig.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+				fiConfig.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
 		}
 
 		/// <summary>A new main form after its Load handler ran.</summary>
