@@ -20,7 +20,7 @@ grep -v '^#' "$here/users" | while IFS=: read -r user password; do
 	mkdir -p "$run/mail/$user/Maildir/new" "$run/mail/$user/Maildir/cur" "$run/mail/$user/Maildir/tmp"
 done
 chmod -R a+rwX $run/mail
-dovecot -c "$here/dovecot.conf"
+dovecot -c "$here/dovecot.conf" < /dev/null > /dev/null 2>&1
 for i in $(seq 50); do
 	(echo > /dev/tcp/127.0.0.1/11110) 2>/dev/null && { echo "POP3 server running on 127.0.0.1:11110"; exit 0; }
 	sleep 0.1
