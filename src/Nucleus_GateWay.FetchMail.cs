@@ -56,13 +56,9 @@ namespace Scheduler
 				int iObjectType = Convert.ToInt32(oMain["OBJECT_TYPE"]);
 				string sLastUid = oMain["MAIL_SERVER_UID"].ToString();
 
-				DataSet oDsBox = null;
-				if (new SchedulerTools().GetData("MAILBOXES", "SELECT TOP 1 SERVER_NAME, PORT_NO, USER_NAME, USER_PASSWORD, DOWNLOAD_PATH FROM MAILBOXES WHERE OBJECT_TYPE = @p0 AND " +
-					(iObjectType == 10 ? "GENO_KEY" : "PROJECT_ID") + " = @p1 ORDER BY MAILBOX_ID", ref oDsBox, ref sErr, iObjectType, Convert.ToInt32(oMain["OBJECT_ID"])) != 1)
+				DataRow oBox = null;
+				if (new SchedulerTools().GetObjectMailbox(iObjectType, Convert.ToInt32(oMain["OBJECT_ID"]), ref oBox, ref sErr) != 1)
 					return NucleusEnumerators.ReturnCode_Nucleus.Failure;
-				if (oDsBox.Tables[0].Rows.Count == 0)
-					throw new ApplicationException("No mailbox configured for object type " + iObjectType.ToString() + ", object " + oMain["OBJECT_ID"].ToString() + ".");
-				DataRow oBox = oDsBox.Tables[0].Rows[0];
 
 				oOut = new DataSet();
 				DataTable dtMail = oOut.Tables.Add("MAIL_DETAILS");

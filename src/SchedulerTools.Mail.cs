@@ -171,14 +171,10 @@ namespace Scheduler
 			bool bOwnSession = !oPop.GetConnectionState().Connection;
 			if (bOwnSession)
 			{
-				DataSet oDsBox = null;
+				DataRow oBox = null;
 				string sErr = string.Empty;
-				if (GetData("MAILBOXES", "SELECT TOP 1 SERVER_NAME, PORT_NO, USER_NAME, USER_PASSWORD FROM MAILBOXES WHERE OBJECT_TYPE = @p0 AND " +
-					(iObjectType == 10 ? "GENO_KEY" : "PROJECT_ID") + " = @p1 ORDER BY MAILBOX_ID", ref oDsBox, ref sErr, iObjectType, iObjectId) != 1)
+				if (GetObjectMailbox(iObjectType, iObjectId, ref oBox, ref sErr) != 1)
 					throw new ApplicationException(sErr);
-				if (oDsBox.Tables[0].Rows.Count == 0)
-					throw new ApplicationException("No mailbox configured for the object.");
-				DataRow oBox = oDsBox.Tables[0].Rows[0];
 				oPop.Connect(oBox["SERVER_NAME"].ToString(), Convert.ToInt32(oBox["PORT_NO"]));
 				oPop.Login(oBox["USER_NAME"].ToString(), oBox["USER_PASSWORD"].ToString());
 				Pop3MessageInfo oInfo = oPop.GetMessageList().Find(sUniqueId);
@@ -194,6 +190,24 @@ namespace Scheduler
 				if (bOwnSession)
 					oPop.Disconnect();
 			}
+		}
+
+		/// <summary>
+		/// The first mailbox of MAILBOXES configured for the object (iObjectType 10 = geno key, else project).
+		/// </summary>
+		internal int GetObjectMailbox(int iObjectType, int iObjectId, ref DataRow oBox, ref string sErr)
+		{
+			DataSet oDsBox = null;
+			if (GetData("MAILBOXES", "SELECT TOP 1 SERVER_NAME, PORT_NO, USER_NAME, USER_PASSWORD, DOWNLOAD_PATH FROM MAILBOXES WHERE OBJECT_TYPE = @p0 AND " +
+				(iObjectType == 10 ? "GENO_KEY" : "PROJECT_ID") + " = @p1 ORDER BY MAILBOX_ID", ref oDsBox, ref sErr, iObjectType, iObjectId) != 1)
+				return -1;
+			if (oDsBox.Tables[0].Rows.Count == 0)
+			{
+				sErr = "No mailbox configured for object type " + iObjectType.ToString() + ", object " + iObjectId.ToString() + ".";
+				return -1;
+			}
+			oBox = oDsBox.Tables[0].Rows[0];
+			return 1;
 		}
 		#endregion
 	}
