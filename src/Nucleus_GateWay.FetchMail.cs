@@ -44,8 +44,9 @@ namespace Scheduler
 		#region FetchMail
 		/// <summary>
 		/// Fetches the mail that follows MAIL_SERVER_UID in the mailbox of the INPUT_MAIN object (the first one when the id is
-		/// empty or no longer on the server), writes its HTML file and attachments into a folder of its own under the mailbox's
-		/// download folder, and returns it in oOut as MAIL_DETAILS, RECIPIENTS and ATTACHMENTS. No newer mail: empty tables.
+		/// empty or no longer on the server; one that can't be retrieved is skipped), writes its HTML file and attachments into a
+		/// folder of its own under the mailbox's download folder, and returns it in oOut as MAIL_DETAILS, RECIPIENTS and
+		/// ATTACHMENTS. No newer mail: empty tables.
 		/// </summary>
 		public NucleusEnumerators.ReturnCode_Nucleus FetchMail(ref DataSet oInput, ref DataSet oOut, ref string sErr)
 		{
@@ -94,7 +95,16 @@ namespace Scheduler
 					if (oLast != null && oInfo.SequenceNumber <= oLast.SequenceNumber)
 						continue;
 
-					MailMessage oMail = oPop.GetMailMessage(oInfo.SequenceNumber);
+					MailMessage oMail;
+					try
+					{
+						oMail = oPop.GetMailMessage(oInfo.SequenceNumber);
+					}
+					catch (Exception) when (oPop.GetConnectionState().Connection)
+					{
+						// A mail the server can't hand over is skipped, as FetchPop3Mail skips it; the next one is fetched.
+						continue;
+					}
 					string sFolder = SchedulerTools.MailFolder(oBox["DOWNLOAD_PATH"].ToString()) + FileName(oInfo.UniqueId) + Path.DirectorySeparatorChar;
 					Directory.CreateDirectory(sFolder);
 					string sSubject = oMail.Subject ?? string.Empty;

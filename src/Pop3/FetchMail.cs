@@ -157,7 +157,7 @@ namespace Pop3
 
                         if (oPriviousMessageInfo != null)
                         {
-                            iIndex = oPriviousMessageInfo.SequenceNumber;
+                            iIndex = Math.Max(iIndex, oPriviousMessageInfo.SequenceNumber);
                             oPriviousMessageInfo = null;
                         }
 
@@ -675,7 +675,7 @@ namespace Pop3
                     if (sUniqueMailID.Length > 0)
                     {
                         sLog += ". Update latest Mail UID into DB. Object Type : " + iObjectType + " Object ID : " + iID;
-                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + o1.CompileSQL(o1.CompileSQL(oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString())) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
+                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + o1.CompileSQL(oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString()) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
                         if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                         {
                             sLog += ". Updation of  latest Mail UID into DB failed." + sErr + " Object Type : " + iObjectType + " Object ID : " + iID;

@@ -1,6 +1,9 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
 using Scheduler;
 using Xunit;
 
@@ -67,6 +70,11 @@ namespace Scheduler.Tests
 			Assert.Single(dtAtt.Rows);
 			Assert.Equal(dtCorr.Rows[1]["CORR_ID"].ToString(), dtAtt.Rows[0]["CORR_ID"].ToString());
 			Assert.Equal("Drawing revision B\n", File.ReadAllText(dtAtt.Rows[0]["FILE_PATH"].ToString()));
+			// each mail's page lists its own attachments; the fetch marker holds the last mail
+			Assert.Contains("drawing-rev-b.txt", File.ReadAllText(dtCorr.Rows[1]["MAIL_FILE_PATH"].ToString()));
+			Assert.DoesNotContain("drawing-rev-b.txt", File.ReadAllText(dtCorr.Rows[0]["MAIL_FILE_PATH"].ToString()));
+			Assert.Equal(new object[] { TestSupport.Query("SELECT UNIQUE_MAIL_ID FROM CORRESPONDENCE ORDER BY CORR_ID DESC").Rows[0][0] },
+				TestSupport.Query("SELECT UNIQUE_MAIL_ID FROM FETCH_MAIL_DETAILS").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
 
 			// again: nothing new; one more mail: only it is added
 			FetchCorrespondence(1);
@@ -76,6 +84,22 @@ namespace Scheduler.Tests
 			DataTable dtAll = TestSupport.Query("SELECT SUBJECT FROM CORRESPONDENCE ORDER BY CORR_ID");
 			Assert.Equal(4, dtAll.Rows.Count);
 			Assert.Equal("Delivery note", dtAll.Rows[3]["SUBJECT"]);
+		}
+
+		[Fact]
+		public void FetchCorrespondence_SkipsAMailTheServerCannotHandOver()
+		{
+			Prepare("secret", "1-plain.eml");
+			// unreadable for the server; its sizes stand in its name, so the mailbox still opens
+			string sText = File.ReadAllText(sSampleMails + "2-attachment.eml");
+			string sBroken = sMaildir + "new/" + DateTime.Now.Ticks.ToString() + ".broken,S=" + sText.Length.ToString() + ",W=" + (sText.Length + sText.Split('\n').Length - 1).ToString();
+			File.WriteAllText(sBroken, sText);
+			Process.Start("chmod", "000 " + sBroken).WaitForExit();
+			PutMails("3-cc.eml");
+
+			Assert.True(Task.Run(() => FetchCorrespondence(1)).Wait(TimeSpan.FromSeconds(60)), "the fetch does not end");
+			Assert.Equal(new object[] { "Site progress report", "Meeting on Friday" },
+				TestSupport.Query("SELECT SUBJECT FROM CORRESPONDENCE ORDER BY CORR_ID").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
 		}
 
 		[Fact]
