@@ -183,6 +183,10 @@ namespace Scheduler
 						}
 					}
 				}
+				else
+				{
+					strLog = strLog + "Fetching Data from SCHEDULER_CONFIG table is failed. " + strErrorMessage + "\n";
+				}
 			}
 			catch (Exception ex)
 			{
@@ -349,7 +353,8 @@ namespace Scheduler
 				// The decimal is concatenated as text using the current culture's format, for
 				// example 30 becomes "= 30".
 				tmpTables[0] = " UPDATE CONFIG_MAIL SET EXT_MAIL_EXPIRY_DAYS = " + dmlExpiryDays.ToString();
-				objEntSchedulerTools.ExecuteSQL(tmpTables, ref iReturnCode, ref strErrorMessage);
+				if (objEntSchedulerTools.ExecuteSQL(tmpTables, ref iReturnCode, ref strErrorMessage) != 1)
+					throw new ApplicationException("Failed to save the external mail expiry days. " + strErrorMessage);
 			}
 			catch (Exception ex)
 			{

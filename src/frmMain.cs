@@ -242,12 +242,10 @@ namespace Scheduler
 			{
 				LoadTypes();
 				int iCat = 0;
-				// LoadTypes above must have bound cmbType first. If it bound nothing,
-				// SelectedValue is null and this line throws into the catch below, so the
-				// interval, grid, expiry days and auto config are never loaded. A non-numeric id
-				// leaves iCat at 0, which matches no branch and keeps the designer's Enabled
-				// states.
-				Int32.TryParse(cmbType.SelectedValue.ToString(), out iCat);
+				// LoadTypes above binds cmbType. If it bound nothing, SelectedValue is null and
+				// reads as "". An empty or non-numeric id leaves iCat at 0, which matches no
+				// branch and keeps the designer's Enabled states.
+				Int32.TryParse(Convert.ToString(cmbType.SelectedValue), out iCat);
 				// Category ids map to panels: 1 correspondence, 2 file operation, 3 housekeeping,
 				// 4 notifications, 5 update progress. Each branch enables its own panel and
 				// disables the other four; only 4 enables the expiry-days input and its two
@@ -329,10 +327,10 @@ namespace Scheduler
 
 				strSQL[0] = "*,SELECT EXT_MAIL_EXPIRY_DAYS FROM CONFIG_MAIL";
 				myScheduler = new SchedulerTools();
-				// Only a return of 1 counts as success. An empty or DBNull column gives "" and
+				// Only a return of 1 counts as success. No row, or an empty or DBNull column,
 				// leaves both expiry inputs at their designer value.
 				if (myScheduler.GetData(strSQL, ref myDataSet, ref strMessage) == 1)
-					if (myDataSet.Tables[0].Rows[0]["EXT_MAIL_EXPIRY_DAYS"].ToString() != "")
+					if (myDataSet.Tables[0].Rows.Count > 0 && myDataSet.Tables[0].Rows[0]["EXT_MAIL_EXPIRY_DAYS"].ToString() != "")
 					{
 						// Convert.ToInt32 throws on non-numeric text, and setting a NumericUpDown
 						// Value outside its Minimum..Maximum throws ArgumentOutOfRangeException;

@@ -140,6 +140,25 @@ namespace Scheduler.Tests
 		}
 
 		[Fact]
+		public void Execute_WhenTheDatabaseFails_ReportsItAndRunsNoJob()
+		{
+			string sReport = Path.Combine(Application.StartupPath, "Report.txt");
+			frmMain oForm = OpenForm();
+			Click(oForm, "btnDeselectAll_Click");
+
+			// the flag columns can't be read: the report says so
+			Execute("ALTER TABLE SCHEDULER_CONFIG RENAME TO SCHEDULER_CONFIG_OLD");
+			Click(oForm, "btnRun_Click");
+			Assert.Matches("(?s)Fetching Data from SCHEDULER_CONFIG table is failed. Error : .*no such table: SCHEDULER_CONFIG", File.ReadAllText(sReport));
+
+			// the expiry days can't be saved: the user is told and no job runs
+			Execute("ALTER TABLE CONFIG_MAIL RENAME TO CONFIG_MAIL_OLD");
+			File.Delete(sReport);
+			Assert.Contains("Failed to save the external mail expiry days.", ClickAndCloseMessageBox(oForm, "btnRun_Click"));
+			Assert.False(File.Exists(sReport));
+		}
+
+		[Fact]
 		public void ExitButtons_CloseTheWindow()
 		{
 			frmMain oForm = OpenForm();

@@ -2,7 +2,9 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Scheduler;
 using Xunit;
 
@@ -56,6 +58,25 @@ namespace Scheduler.Tests
 		public static void Click(frmMain oForm, string sHandler)
 		{
 			Invoke(oForm, sHandler, oForm, EventArgs.Empty);
+		}
+
+		/// <summary>Clicks a button handler of the form, closes the message box it shows and returns its text (null: none shown).</summary>
+		public static string ClickAndCloseMessageBox(frmMain oForm, string sHandler)
+		{
+			string sText = null;
+			Timer oTimer = new Timer { Interval = 100 };
+			oTimer.Tick += (oSender, e) =>
+			{
+				Form oBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+				if (oBox == null)
+					return;
+				sText = (string)oBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oBox);
+				oBox.Close();
+			};
+			oTimer.Start();
+			Click(oForm, sHandler);
+			oTimer.Stop();
+			return sText;
 		}
 
 		public static void Execute(string sSQL, params object[] oParams)
