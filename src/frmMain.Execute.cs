@@ -223,54 +223,54 @@ namespace Scheduler
 				// The first id starts the string, and each later one is prefixed with a comma, so
 				// the list never has a leading or trailing comma.
 				if (this.chkSendWBSDelayNotificationsExternal.Checked)
-					strOps = Convert.ToString(16);
+					strOps = Convert.ToString((int)Enumerators.MailOperation.WBS_DelayNotification);
 
 				if (this.chkSendWBSAlertsExternal.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(2);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.WBS_Alerts);
 					else
-						strOps = strOps + "," + Convert.ToString(2);					
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.WBS_Alerts);					
 				}
 
 				if (this.chkSendGuidedWorkflowAlertsExternal.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(8);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.WF_Alerts_Guided);
 					else
-						strOps = strOps + "," + Convert.ToString(8);
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.WF_Alerts_Guided);
 				}
 
 				if (this.chkSendCorrNotificationsExternal.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(64);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.Corr_Notifications);
 					else
-						strOps = strOps + "," + Convert.ToString(64);
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.Corr_Notifications);
 				}
 
 				if (this.chkSendUnGuidedWorkflowAlertsExternal.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(4);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.WF_Alerts_UnGuided);
 					else
-						strOps = strOps + "," + Convert.ToString(4);					
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.WF_Alerts_UnGuided);					
 				}
 
 				if (this.chkWorkflowEscalationsExternal.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(23);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.WF_Escalations);
 					else
-						strOps = strOps + "," + Convert.ToString(23);
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.WF_Escalations);
 				}
 
 				if (this.chkSendMomEscalationsExternal.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(24);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.MOM_Escalations);
 					else
-						strOps = strOps + "," + Convert.ToString(24);
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.MOM_Escalations);
 				}
 
 				// This box is a run-now flag without the External suffix, yet it adds operation
@@ -278,9 +278,9 @@ namespace Scheduler
 				if (this.chkBudgetUtilizationNotification.Checked)
 				{
 					if (strOps.Length == 0)
-						strOps = Convert.ToString(128);
+						strOps = Convert.ToString((int)Enumerators.MailOperation.Budget_Utilization);
 					else
-						strOps = strOps + "," + Convert.ToString(128);
+						strOps = strOps + "," + Convert.ToString((int)Enumerators.MailOperation.Budget_Utilization);
 
 				}
 
