@@ -114,14 +114,13 @@ namespace Pop3
             DataSet oDSOut = new DataSet();
             DataSet oScheme = new DataSet();
             DataRow oRow;
-            DataTable dt = null;
 
             int iID = -1;
             int[] iRows1 = new int[1];
 
             try
             {
-                SchedulerTools o1 = new SchedulerTools();
+                SchedulerTools oSchedulerTools = new SchedulerTools();
                 DataSet dsMail = null;
 
                 #region Wrench Mail Fetch
@@ -137,11 +136,11 @@ namespace Pop3
                     }
 
                     //Get previous mail information
-                    strSQL[0] = "*, SELECT TOP 1 UNIQUE_ID FROM PROJECT_MAIL_DETAILS WHERE ORDER_ID = " + iProjectID.ToString() + " AND EMAIL_ID = '" + o1.CompileSQL(SUserName.ToString()) + "' ORDER BY CORR_ID DESC";
-                    if (o1.GetData(strSQL, ref dsMail, ref sErr) != 1)
-                        throw new ApplicationException("Failed to get previous mail details." + sErr.ToString());
+                    strSQL[0] = "*, SELECT TOP 1 UNIQUE_ID FROM PROJECT_MAIL_DETAILS WHERE ORDER_ID = " + iProjectID.ToString() + " AND EMAIL_ID = '" + oSchedulerTools.CompileSQL(SUserName) + "' ORDER BY CORR_ID DESC";
+                    if (oSchedulerTools.GetData(strSQL, ref dsMail, ref sErr) != 1)
+                        throw new ApplicationException("Failed to get previous mail details." + sErr);
 
-                    if (dsMail != null && dsMail.Tables[0].Rows.Count > 0 && dsMail.Tables[0].Rows.Count > 0)
+                    if (dsMail != null && dsMail.Tables[0].Rows.Count > 0)
                     {
                         sUniqueMailID = dsMail.Tables[0].Rows[0]["UNIQUE_ID"].ToString();
                     }
@@ -203,7 +202,7 @@ namespace Pop3
 
                                     sAttachments = string.Empty;
                                     foreach (Attachment oMailAttachment in mail.Attachments) sAttachments += (sAttachments.Length > 0 ? ", " : "") + oMailAttachment.DisplayName;
-                                    string sBodyText1 = "<P><TABLE cellSpacing=0 cellPadding=4 width='50%' border='0'><TBODY><TR><TD>&nbsp;From:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.From?.ToString()) + "</TD></TR>" +
+                                    string sMailFileHtml = "<P><TABLE cellSpacing=0 cellPadding=4 width='50%' border='0'><TBODY><TR><TD>&nbsp;From:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.From?.ToString()) + "</TD></TR>" +
                                         "<TR><TD>&nbsp;To:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.To?.ToString()) + "</TD></TR>" +
                                         "<TR><TD>&nbsp;Cc:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(mail.CC?.ToString()) + "</TD></TR>" +
                                         "<TR><TD>&nbsp;Subject:</TD><TD>&nbsp;" + System.Net.WebUtility.HtmlEncode(sSubject) + "</TD></TR><TR>" +
@@ -213,11 +212,11 @@ namespace Pop3
                                          "<TR><TD>&nbsp;Message:</TD></TR><TR><TD>&nbsp;" + sBodyHTML + "</TD></TR></TBODY></TABLE>";
 
                                     if (!Directory.Exists(sDownloadPath)) Directory.CreateDirectory(sDownloadPath);
-                                    File.WriteAllText(sDownloadPath + sSubject + ".html", sBodyText1);
+                                    File.WriteAllText(sDownloadPath + sSubject + ".html", sMailFileHtml);
 
                                     oDsPop3Mails.Tables["MailDetails"].Rows.Add();
                                     oDsPop3Mails.Tables["MailDetails"].Rows[0]["MailID"] = iMailID;
-                                    oDsPop3Mails.Tables["MailDetails"].Rows[0]["UNIQUE_MAIL_ID"] = sUniqueMailID.ToString();
+                                    oDsPop3Mails.Tables["MailDetails"].Rows[0]["UNIQUE_MAIL_ID"] = sUniqueMailID;
                                     oDsPop3Mails.Tables["MailDetails"].Rows[0]["BODY"] = sBody;
                                     oDsPop3Mails.Tables["MailDetails"].Rows[0]["CC"] = mail.CC;
                                     oDsPop3Mails.Tables["MailDetails"].Rows[0]["RECEIVEDTIME"] = mail.Date;
@@ -231,14 +230,13 @@ namespace Pop3
 
                                     if (mail.Attachments.Count != 0)
                                     {
-                                        AttachmentCollection oAttachmentCollection = new AttachmentCollection();
-                                        oAttachmentCollection = mail.Attachments;
+                                        AttachmentCollection oAttachmentCollection = mail.Attachments;
                                         if (oAttachmentCollection != null && oAttachmentCollection.Count > 0)
                                         {
                                             iAttCount = 0;
                                             foreach (Attachment mailAttachment in oAttachmentCollection)
                                             {
-                                                mailAttachment.Save(SDownloadPath + o1.CompileSQL(RemoveIllegalCharacters_In_FileNames(mailAttachment.FileName)));
+                                                mailAttachment.Save(SDownloadPath + oSchedulerTools.CompileSQL(RemoveIllegalCharacters_In_FileNames(mailAttachment.FileName)));
                                                 if (sAttachments == string.Empty)
                                                     sAttachments = mailAttachment.DisplayName;
                                                 else
@@ -248,14 +246,13 @@ namespace Pop3
                                                 oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["ATT_ID"] = iAttCount + 1;
                                                 oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["MailID"] = iMailID;
                                                 oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["DisplayName"] = mailAttachment.DisplayName;
-                                                oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["FILENAME"] = o1.CompileSQL(mailAttachment.FileName);
+                                                oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["FILENAME"] = oSchedulerTools.CompileSQL(mailAttachment.FileName);
                                                 oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["PATHNAME"] = "";
                                                 oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["POSITION"] = 0;
-                                                oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["ATTACHMENTFILEPATH"] = SDownloadPath + o1.CompileSQL(RemoveIllegalCharacters_In_FileNames(mailAttachment.FileName));
+                                                oDsPop3Mails.Tables["Attachments"].Rows[iAttCount]["ATTACHMENTFILEPATH"] = SDownloadPath + oSchedulerTools.CompileSQL(RemoveIllegalCharacters_In_FileNames(mailAttachment.FileName));
                                                 oDsPop3Mails.AcceptChanges();
                                                 iAttCount++;
                                             }
-                                            oAttachmentCollection = null;
                                         }
                                     }
 
@@ -274,12 +271,12 @@ namespace Pop3
 
                                     sUniqueMailID = string.Empty;
                                     strSQL[0] = "*, SELECT UNIQUE_MAIL_ID FROM FETCH_MAIL_DETAILS WHERE OBJECT_TYPE = " + iObjectType.ToString() + " AND OBJECT_ID =" + iID.ToString();
-                                    if (o1.GetData(strSQL, ref dsMail, ref sErr) != 1)
+                                    if (oSchedulerTools.GetData(strSQL, ref dsMail, ref sErr) != 1)
                                     {
-                                        throw new ApplicationException("Failed to get previous mail details." + sErr.ToString());
+                                        throw new ApplicationException("Failed to get previous mail details." + sErr);
                                     }
 
-                                    if (dsMail != null && dsMail.Tables[0].Rows.Count > 0 && dsMail.Tables[0].Rows.Count > 0)
+                                    if (dsMail != null && dsMail.Tables[0].Rows.Count > 0)
                                     {
                                         sUniqueMailID = dsMail.Tables[0].Rows[0]["UNIQUE_MAIL_ID"].ToString();
                                     }
@@ -384,24 +381,13 @@ namespace Pop3
                                     oDSOut.Tables[2].TableName = "ATTACHMENTS";
                                     oDSOut.AcceptChanges();
 
-                                    dt = null;
-                                    dt = new DataTable();
-                                    dt = oDSOut.Tables["MAILDETAILS"].Copy();
-                                    oDsPop3Mails.Tables.Add(dt);
-
-                                    dt = null;
-                                    dt = new DataTable();
-                                    dt = oDSOut.Tables["RECIPIENT"].Copy();
-                                    oDsPop3Mails.Tables.Add(dt);
-
-                                    dt = null;
-                                    dt = new DataTable();
-                                    dt = oDSOut.Tables["ATTACHMENTS"].Copy();
-                                    oDsPop3Mails.Tables.Add(dt);
+                                    oDsPop3Mails.Tables.Add(oDSOut.Tables["MAILDETAILS"].Copy());
+                                    oDsPop3Mails.Tables.Add(oDSOut.Tables["RECIPIENT"].Copy());
+                                    oDsPop3Mails.Tables.Add(oDSOut.Tables["ATTACHMENTS"].Copy());
 
                                     oDsPop3Mails.AcceptChanges();
 
-                                    if (o1.SaveMailDetails(messageInfo.SequenceNumber, ref Pop, ref oDsPop3Mails, iGenokey, iObjectType, iProjectID, iDeleteMails, SUserName, ref sLog, ref sErr) != 1)
+                                    if (oSchedulerTools.SaveMailDetails(messageInfo.SequenceNumber, ref Pop, ref oDsPop3Mails, iGenokey, iObjectType, iProjectID, iDeleteMails, SUserName, ref sLog, ref sErr) != 1)
                                     {
                                         sLog += " Failed  : Mail Subject : " + mail.Subject;
                                     }
@@ -409,8 +395,8 @@ namespace Pop3
 
                                     if (sUniqueMailID.Length > 0)
                                     {
-                                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + o1.CompileSQL(messageInfo.UniqueId) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
-                                        if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
+                                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + oSchedulerTools.CompileSQL(messageInfo.UniqueId) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
+                                        if (oSchedulerTools.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                                         {
                                             throw new System.Exception(sErr);
                                         }
@@ -418,13 +404,13 @@ namespace Pop3
                                     else
                                     {
                                         iPkID = -1;
-                                        iRet2 = o1.GetNextID("NEXT_FETCH_MAIL_DETAILS_ID", "SYS_COUNTERS", ref iPkID, ref sErr);
+                                        iRet2 = oSchedulerTools.GetNextID("NEXT_FETCH_MAIL_DETAILS_ID", "SYS_COUNTERS", ref iPkID, ref sErr);
                                         if (iRet2 != 1)
                                         {
                                             throw new System.Exception(sErr);
                                         }
-                                        strSQL[0] = "INSERT INTO  FETCH_MAIL_DETAILS (OBJECT_TYPE, OBJECT_ID, UNIQUE_MAIL_ID, ID) VALUES(" + iObjectType.ToString() + "," + iID.ToString() + ",'" + o1.CompileSQL(messageInfo.UniqueId) + "'," + iPkID.ToString() + ")";
-                                        if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
+                                        strSQL[0] = "INSERT INTO  FETCH_MAIL_DETAILS (OBJECT_TYPE, OBJECT_ID, UNIQUE_MAIL_ID, ID) VALUES(" + iObjectType.ToString() + "," + iID.ToString() + ",'" + oSchedulerTools.CompileSQL(messageInfo.UniqueId) + "'," + iPkID.ToString() + ")";
+                                        if (oSchedulerTools.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                                         {
                                             throw new System.Exception(sErr);
                                         }
@@ -498,12 +484,11 @@ namespace Pop3
             DataSet oDSOut = new DataSet();
             DataSet oScheme = new DataSet();
             DataRow oRow;
-            DataTable dt = null;
 
             int iID = -1;
             int[] iRows1 = new int[1];
             bool bSuccess = true;
-            SchedulerTools o1 = new SchedulerTools();
+            SchedulerTools oSchedulerTools = new SchedulerTools();
             DataSet dsMail = null;
 
             try
@@ -522,12 +507,12 @@ namespace Pop3
 
                     sUniqueMailID = string.Empty;
                     strSQL[0] = "*, SELECT UNIQUE_MAIL_ID FROM FETCH_MAIL_DETAILS WHERE OBJECT_TYPE = " + iObjectType.ToString() + " AND OBJECT_ID =" + iID.ToString();
-                    if (o1.GetData(strSQL, ref dsMail, ref sErr) != 1)
+                    if (oSchedulerTools.GetData(strSQL, ref dsMail, ref sErr) != 1)
                     {
-                        throw new ApplicationException("Failed to get previous mail details." + sErr.ToString());
+                        throw new ApplicationException("Failed to get previous mail details." + sErr);
                     }
 
-                    if (dsMail != null && dsMail.Tables[0].Rows.Count > 0 && dsMail.Tables[0].Rows.Count > 0)
+                    if (dsMail != null && dsMail.Tables[0].Rows.Count > 0)
                     {
                         sUniqueMailID = dsMail.Tables[0].Rows[0]["UNIQUE_MAIL_ID"].ToString();
                     }
@@ -644,28 +629,16 @@ namespace Pop3
                     oDSOut.Tables[2].TableName = "ATTACHMENTS";
                     oDSOut.AcceptChanges();
 
-                    oDsPop3Mails = null;
                     oDsPop3Mails = new DataSet();
 
-                    dt = null;
-                    dt = new DataTable();
-                    dt = oDSOut.Tables["MAILDETAILS"].Copy();
-                    oDsPop3Mails.Tables.Add(dt);
-
-                    dt = null;
-                    dt = new DataTable();
-                    dt = oDSOut.Tables["RECIPIENT"].Copy();
-                    oDsPop3Mails.Tables.Add(dt);
-
-                    dt = null;
-                    dt = new DataTable();
-                    dt = oDSOut.Tables["ATTACHMENTS"].Copy();
-                    oDsPop3Mails.Tables.Add(dt);
+                    oDsPop3Mails.Tables.Add(oDSOut.Tables["MAILDETAILS"].Copy());
+                    oDsPop3Mails.Tables.Add(oDSOut.Tables["RECIPIENT"].Copy());
+                    oDsPop3Mails.Tables.Add(oDSOut.Tables["ATTACHMENTS"].Copy());
 
                     oDsPop3Mails.AcceptChanges();
 
                     sLog += ". Save fetched mail to wrench. Fetched Mail details, UID : " + oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString() + " Subject : " + oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["SUBJECT"].ToString();
-                    if (o1.SaveMailDetails(0, ref Pop, ref oDsPop3Mails, iGenokey, iObjectType, iProjectID, iDeleteMails, SUserName, ref sLog, ref sErr) != 1)
+                    if (oSchedulerTools.SaveMailDetails(0, ref Pop, ref oDsPop3Mails, iGenokey, iObjectType, iProjectID, iDeleteMails, SUserName, ref sLog, ref sErr) != 1)
                     {
                         sLog += ". Saving of fetched mail to wrench failed. Fetched Mail details, UID : " + oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString() + " Subject : " + oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["SUBJECT"].ToString();
                         bSuccess = false;
@@ -675,8 +648,8 @@ namespace Pop3
                     if (sUniqueMailID.Length > 0)
                     {
                         sLog += ". Update latest Mail UID into DB. Object Type : " + iObjectType + " Object ID : " + iID;
-                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + o1.CompileSQL(oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString()) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
-                        if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
+                        strSQL[0] = "UPDATE FETCH_MAIL_DETAILS SET UNIQUE_MAIL_ID='" + oSchedulerTools.CompileSQL(oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString()) + "' WHERE OBJECT_TYPE=" + iObjectType.ToString() + " AND OBJECT_ID=" + iID.ToString();
+                        if (oSchedulerTools.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                         {
                             sLog += ". Updation of  latest Mail UID into DB failed." + sErr + " Object Type : " + iObjectType + " Object ID : " + iID;
                             throw new System.Exception(sErr);
@@ -686,13 +659,13 @@ namespace Pop3
                     {
                         sLog += ". Insert latest Mail UID into DB. Object Type : " + iObjectType + " Object ID : " + iID;
                         iPkID = -1;
-                        iRet2 = o1.GetNextID("NEXT_FETCH_MAIL_DETAILS_ID", "SYS_COUNTERS", ref iPkID, ref sErr);
+                        iRet2 = oSchedulerTools.GetNextID("NEXT_FETCH_MAIL_DETAILS_ID", "SYS_COUNTERS", ref iPkID, ref sErr);
                         if (iRet2 != 1)
                         {
                             throw new System.Exception(sErr);
                         }
-                        strSQL[0] = "INSERT INTO  FETCH_MAIL_DETAILS (OBJECT_TYPE, OBJECT_ID, UNIQUE_MAIL_ID, ID) VALUES(" + iObjectType.ToString() + "," + iID.ToString() + ",'" + o1.CompileSQL(oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString()) + "', " + iPkID.ToString() + ")";
-                        if (o1.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
+                        strSQL[0] = "INSERT INTO  FETCH_MAIL_DETAILS (OBJECT_TYPE, OBJECT_ID, UNIQUE_MAIL_ID, ID) VALUES(" + iObjectType.ToString() + "," + iID.ToString() + ",'" + oSchedulerTools.CompileSQL(oDsPop3Mails.Tables["MAILDETAILS"].Rows[0]["UNIQUE_MAIL_ID"].ToString()) + "', " + iPkID.ToString() + ")";
+                        if (oSchedulerTools.ExecuteSQL(strSQL, ref iRows1, ref sErr) != 1)
                         {
                             sLog += ". Insertion of latest Mail UID into DB failed." + sErr + " Object Type : " + iObjectType + " Object ID : " + iID;
                             throw new System.Exception(sErr);
