@@ -28,20 +28,10 @@ namespace Scheduler
 			int tmpReturnCode=-1;
 			int iVar = 0;
 			String strErrorMessage = "";
-			string[] tmpTables = new string[1];
 			string strLog = "";
-			SchedulerTools objEntSchedulerTools=null;
-			DataSet dsEntSchedulerColumns = new DataSet(); 
-			string sMeetingId = string.Empty;
-			Nucleus_GateWay objNucleus_GateWay = new Nucleus_GateWay();
-			Enumerators.MailOperation enumMailOperation = Enumerators.MailOperation.WBS_DelayNotification;
-			NucleusEnumerators.ReturnCode_Nucleus enumReturnCode = NucleusEnumerators.ReturnCode_Nucleus.Failure;
-			List<string> lstMeetingIds = new List<string>();
-			string strCompAcronym = string.Empty;
 			DataSet dsSchColumns = new DataSet();
 			DataSet dsSchProperty = new DataSet();
 			DataSet dsSchColumnTrue = new DataSet();
-			int iOperationCount = 0;
 
 			try
 			{
@@ -141,7 +131,7 @@ namespace Scheduler
 							{
 								for (int iCnti = 0; iCnti < dsSchProperty.Tables[0].Rows.Count; iCnti++)
 								{
-									if ((dsSchColumns.Tables[0].Columns[iCnt].ColumnName.ToString() == dsSchProperty.Tables[0].Rows[iCnti]["FIELD_NAME"].ToString()))
+									if ((dsSchColumns.Tables[0].Columns[iCnt].ColumnName == dsSchProperty.Tables[0].Rows[iCnti]["FIELD_NAME"].ToString()))
 									{
 										iVar = 1;
 									}
@@ -154,7 +144,7 @@ namespace Scheduler
 								{
 									foreach (DataRow dr in dsSchColumnTrue.Tables[0].Rows)
 									{
-										dr[dsSchColumns.Tables[0].Columns[iCnt].ColumnName.ToString()] = 0;
+										dr[dsSchColumns.Tables[0].Columns[iCnt].ColumnName] = 0;
 									}
 									dsSchColumnTrue.AcceptChanges();
 								}
@@ -304,9 +294,9 @@ namespace Scheduler
 							for(int iCnt = 0 ; iCnt < dsGetData.Tables[0].Rows.Count ; iCnt++)
 							{
 								if (strOps.Length == 0)
-									strOps = Convert.ToString(dsGetData.Tables[0].Rows[iCnt]["OPERATION_ID"].ToString());
+									strOps = dsGetData.Tables[0].Rows[iCnt]["OPERATION_ID"].ToString();
 								else
-									strOps = strOps + "," + Convert.ToString(dsGetData.Tables[0].Rows[iCnt]["OPERATION_ID"].ToString());
+									strOps = strOps + "," + dsGetData.Tables[0].Rows[iCnt]["OPERATION_ID"].ToString();
 							}
 						}
 					}
@@ -315,7 +305,7 @@ namespace Scheduler
 				// When no box is ticked, sOpertaions is left as the caller passed it rather than
 				// set to empty.
 				if (strOps.Length > 0)
-					sOpertaions = strOps.ToString();
+					sOpertaions = strOps;
 			}
 			catch (Exception ex)
 			{

@@ -257,7 +257,7 @@ namespace Scheduler
                 // The displayed text is used, not the selected value. The lookup therefore depends
                 // on CATEGORY_NAME, and an empty combo text matches only a category whose name is
                 // empty.
-                cmbname = cmbType.Text.ToString();
+                cmbname = cmbType.Text;
                 // Single quotes in the name are doubled so the literal stays closed. For example,
                 // Bob's Jobs becomes 'Bob''s Jobs'. If two categories share the same name,
                 // properties from both are returned.
@@ -296,7 +296,7 @@ namespace Scheduler
             {
                 // cmbname is assigned but not used in the query. Only the selected value decides
                 // the filter.
-                cmbname = cmbTypeSP.Text.ToString();
+                cmbname = cmbTypeSP.Text;
                 // If SelectedValue is null, ToString throws, and the catch returns -1. If the
                 // value is not an integer, TryParse leaves value at 0, so the query asks for
                 // category_id=0 and normally returns no rows.
@@ -334,7 +334,7 @@ namespace Scheduler
             int value = 0;
             try
             {
-                cmbname = cmbTypeSP.Text.ToString();
+                cmbname = cmbTypeSP.Text;
                 int.TryParse(cmbTypeSP.SelectedValue.ToString(), out value);
                 // The filter is on CATEGORY_ID alone, so at most the rows for that id come back.
                 // Callers get an empty table, not an error, when the id does not exist.
