@@ -99,8 +99,6 @@ namespace Pop3
 
             string sSubject = string.Empty;
             string sBody = string.Empty;
-            string sToAddress = string.Empty;
-            string sFromAddress = string.Empty;
             string sAttachments = string.Empty;
 
             int iRet2 = -1;
@@ -462,19 +460,7 @@ namespace Pop3
             ref string sLog,
             ref string sErr)
         {
-            int iMailsCount = 0;
-            int iMailID = 1;
-            int iRows = 0;
-            int iAttCount = 0;
-
-            string sSubject = string.Empty;
-            string sBody = string.Empty;
-            string sToAddress = string.Empty;
-            string sFromAddress = string.Empty;
-            string sAttachments = string.Empty;
-
             int iRet2 = -1;
-            int iIndex = 0;
             string sUniqueMailID = string.Empty;
             string[] strSQL = new string[1];
 
